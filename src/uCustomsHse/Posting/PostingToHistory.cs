@@ -56,7 +56,7 @@ namespace SolvoRio.uCustomsHse.Posting
 
         RA_TrxDBClass.EMS_House.HouseDoc_Trx.Vehicle MyHse_ItemVehicle_Class = new RA_TrxDBClass.EMS_House.HouseDoc_Trx.Vehicle();
         RA_FieldName.EMS_Share.JobTrx.Vehicle MyHse_ItemVehicle_Info;
-        RA_TrxDBClass.EMS_House.HistoryTrx.House_Item.Container MyHis_HseItemVeh_Class = new RA_TrxDBClass.EMS_House.HistoryTrx.House_Item.Container();
+        RA_TrxDBClass.EMS_House.HistoryTrx.House_Item.Vehicle MyHis_HseItemVeh_Class = new RA_TrxDBClass.EMS_House.HistoryTrx.House_Item.Vehicle();
 
         RA_TrxDBClass.EMS_House.HouseDoc_Trx.CargoItem MyHse_ItemCargo_Class = new RA_TrxDBClass.EMS_House.HouseDoc_Trx.CargoItem();
         RA_FieldName.EMS_House.CargoItemTrx.ItemCargo MyHse_ItemCargo_Info;
@@ -889,11 +889,11 @@ namespace SolvoRio.uCustomsHse.Posting
 
             foreach (DataRow workrow in dRow)
             {
-                // The row is mapped into the vehicle info object.
+                // Same pattern, per vehicle row, into the vehicle history table.
                 MyHse_ItemVehicle_Info = (RA_FieldName.EMS_Share.JobTrx.Vehicle)MyHse_ItemVehicle_Class.Update_FieldName(workrow);
-                Library_Resources.Appl_TableKey _Key = MyHis_HseItemVeh_Class.Get_TableKey(MyHse_ItemCT_Info);
+                Library_Resources.Appl_TableKey _Key = MyHis_HseItemVeh_Class.Get_TableKey(MyHse_ItemVehicle_Info);
                 RA_LoadTable.EMS_House.HistoryTrx.Item_Vehicle(_Key, ref History_DBLayer);
-                MyHis_HseItemVeh_Class.SaveRecord_DBAdapter(_Key, ref History_DBLayer, MyHse_ItemCT_Info);
+                MyHis_HseItemVeh_Class.SaveRecord_DBAdapter(_Key, ref History_DBLayer, MyHse_ItemVehicle_Info);
             }
 
             return lreturn;

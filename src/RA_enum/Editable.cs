@@ -1,0 +1,8 @@
+namespace SolvoRio.RA_enum
+{
+    public enum Editable
+    {
+        YesEdit,
+        NotEdit
+    }
+}
