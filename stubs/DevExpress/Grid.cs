@@ -138,6 +138,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (r == null || column == null) return "";
             object v = Value(r, column);
             string f = column.DisplayFormat.FormatString;
+            if (f == "" && v is DateTime) f = "d";
             var e = new CustomColumnDisplayTextEventArgs
             {
                 Column = column, Value = v, ListSourceRowIndex = rowHandle,
