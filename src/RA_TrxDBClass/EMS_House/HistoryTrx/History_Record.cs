@@ -25,7 +25,6 @@ namespace SolvoRio.RA_TrxDBClass.EMS_House.HistoryTrx
             _Key.Job_No = _Info["Job_No"];
             _Key.Ocean_DocNo = _Info["Ocean_DocNo"];
             _Key.House_DocNo = _Info["House_DocNo"];
-            _Key.Link_GUID = _Info["HseBL_GUID"];
             _Key.Item_No = _Info["Item_No"];
             _Key.Trader_Type = _Info["Type"];
             return _Key;
