@@ -56,7 +56,18 @@ namespace Tests
         [Fact]
         public void Filter_ListsDepartedVoyagesInTheWindow_WithTheirHouseBills()
         {
+            Support.Exec("ALTER TABLE SCN_Journey RENAME TO SCN_Journey_Off");
+            try
+            {
+                Filter(1);
+                Assert.False(Get<SimpleButton>("ActionButton").Enabled);
+            }
+            finally
+            {
+                Support.Exec("ALTER TABLE SCN_Journey_Off RENAME TO SCN_Journey");
+            }
             Filter(1);
+            Assert.True(Get<SimpleButton>("ActionButton").Enabled);
             Assert.Equal(new[] { "SCN01" }, Shown("bandedGridView1", "bandedGridColumn7"));
             Filter(0);
             Filter(0);

@@ -18,7 +18,7 @@ namespace SolvoRio.RA_Menu.EMS_House
             Form MainFrm = (Form)frmMain;
 
             SplashScreenManager.ShowForm(MainFrm, typeof(WaitForm1), true, true, false);
-            SplashScreenManager.Default.SetWaitFormDescription(("Opening " + " PostingTo History "));
+            SplashScreenManager.Default.SetWaitFormDescription(("Opening " + " History Inquiry By SCN No "));
 
             bool State = true;
 
@@ -27,7 +27,7 @@ namespace SolvoRio.RA_Menu.EMS_House
             Form frmChild = new SolvoRio.EMS_Hse.History.Inquiry_BySCN(ref State);
             if (State)
             {
-                SolvoRio.RA_Resources.Win_Form.Open_TabForm(MainFrm, " PostingTo History ", ref frmChild, WinForm_Style.SubForm);
+                SolvoRio.RA_Resources.Win_Form.Open_TabForm(MainFrm, " History Inquiry By SCN No ", ref frmChild, WinForm_Style.SubForm);
             }
 
 
@@ -40,7 +40,7 @@ namespace SolvoRio.RA_Menu.EMS_House
             Form MainFrm = (Form)frmMain;
 
             SplashScreenManager.ShowForm(MainFrm, typeof(WaitForm1), true, true, false);
-            SplashScreenManager.Default.SetWaitFormDescription(("Opening " + " PostingTo History "));
+            SplashScreenManager.Default.SetWaitFormDescription(("Opening " + " History Inquiry By House BL "));
 
             bool State = true;
 
@@ -48,7 +48,7 @@ namespace SolvoRio.RA_Menu.EMS_House
             Form frmChild = new SolvoRio.EMS_Hse.History.Inquiry_ByHouseTrx(ref State);
             if (State)
             {
-                SolvoRio.RA_Resources.Win_Form.Open_TabForm(MainFrm, " PostingTo History ", ref frmChild, WinForm_Style.SubForm);
+                SolvoRio.RA_Resources.Win_Form.Open_TabForm(MainFrm, " History Inquiry By House BL ", ref frmChild, WinForm_Style.SubForm);
             }
 
 

@@ -222,8 +222,7 @@ namespace SolvoRio.uCustomsHse.Posting
             // The wait form is shown over this form while the listing loads, and closed afterwards
             // even when loading returned false.
             SplashScreenManager.ShowForm(this, typeof(RA_Menu.WaitForm1), true, true, false);
-            LoadTable_Manifest();
-            ActionButton.Enabled = true;
+            ActionButton.Enabled = LoadTable_Manifest();
             SplashScreenManager.CloseForm(false);
         }
 
@@ -239,8 +238,8 @@ namespace SolvoRio.uCustomsHse.Posting
                 DateTime minDate = RA_UIControl.Editor_Get.Date_Value(TxtFromDate);
                 DateTime maxDate = RA_UIControl.Editor_Get.Date_Value(TxtToDate);
                 // The bounds compare the ETA date column against dd/MMM/yyyy text, so the month is
-                // written as a name in the current culture. Both ends are inclusive.
-                _Filter = " and S.ETA_DATE >= '" + minDate.ToString("dd/MMM/yyyy") + "' AND S.ETA_DATE <= '" + maxDate.ToString("dd/MMM/yyyy") + "'";
+                // written as an English name, in the invariant culture. Both ends are inclusive.
+                _Filter = " and S.ETA_DATE >= '" + minDate.ToString("dd/MMM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "' AND S.ETA_DATE <= '" + maxDate.ToString("dd/MMM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "'";
             }
             else
             {
@@ -380,17 +379,22 @@ namespace SolvoRio.uCustomsHse.Posting
             }
             SplashScreenManager.ShowForm(this, typeof(RA_Menu.WaitForm1), true, true, false);
 
-            foreach (DataRow workrow in dRow)
+            try
             {
-                // The grid's SCN_No is trimmed because the manifest query compares it as a quoted
-                // literal.
-                _SCNNo = workrow["SCN_No"].ToString().Trim();
-                // Each picked voyage is posted in turn. The result is not checked, so one failed
-                // voyage does not stop the rest.
-                Post_MFTTrx(_SCNNo);
+                foreach (DataRow workrow in dRow)
+                {
+                    // The grid's SCN_No is trimmed because the manifest query compares it as a quoted
+                    // literal.
+                    _SCNNo = workrow["SCN_No"].ToString().Trim();
+                    // Each picked voyage is posted in turn. The result is not checked, so one failed
+                    // voyage does not stop the rest.
+                    Post_MFTTrx(_SCNNo);
+                }
             }
-
-            SplashScreenManager.CloseForm(false);
+            finally
+            {
+                SplashScreenManager.CloseForm(false);
+            }
         }
 
         private static string SqlText(string _Value)
@@ -428,8 +432,8 @@ namespace SolvoRio.uCustomsHse.Posting
                 Post_MFTHeader(_JobNo, _SCNNo, _OceanDocNo);
             }
 
-            // The result is always false and is ignored by the caller; failures show only as rows
-            // not copied.
+            // The result is always false and is ignored by the caller; failures show as rows not
+            // copied, and a manifest header not copied is reported by Post_MFTHeader.
             return lreturn;
         }
 
@@ -443,6 +447,8 @@ namespace SolvoRio.uCustomsHse.Posting
             string SQLString = string.Format(@" Select *  from " + _SQLTable + " Where Job_No = '{0}' and SCN_No = '{1}' and Ocean_DocNo = '{2}' ", SqlText(_JobNo), SqlText(_SCNNo), SqlText(_OceanNo));
 
             bool lReturn = Trx_DBLayer.DBConnect.GetTableRecords(hisTable, SQLString, ref Trx_DBLayer.DBDataset);
+            if (!lReturn)
+                return lReturn;
 
             int iCount = Trx_DBLayer.DBDataset.Tables[hisTable].Rows.Count;
             if (iCount <= 0)
@@ -456,12 +462,13 @@ namespace SolvoRio.uCustomsHse.Posting
             // the working connection.
             SQLString = "  INSERT INTO #.dbo." + hisTable + SQLString;
             SQLString = SQLString.Replace("#", History_DBLayer.DBConnect.MSSQLConnection.Database);
-            // The insert result is not checked; this method returns true whenever source rows were
-            // found.
+            // A failed insert is reported to the user, and its result is returned.
             lReturn = Trx_DBLayer.DBConnect.DBExecuteNonQuery(SQLString);
+            if (!lReturn)
+                MessageBox.Show("Record Header of " + _SCNNo + " not posted to History!", "Posting", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             SplashScreenManager.Default.SetWaitFormDescription("Posting... Record Header");
 
-            return true;
+            return lReturn;
         }
 
 
@@ -557,12 +564,12 @@ namespace SolvoRio.uCustomsHse.Posting
 
             string SQLString = string.Format(@" Select *  from " + Table_HseHeader + " Where SCN_No = '{0}' and Job_No = '{1}' and Ocean_DocNo = '{2}' ", SqlText(_SCNNo), SqlText(_JobNo), SqlText(_OceanNo));
             // House headers are filtered by SCN, job and ocean document, so only bills of the
-            // current manifest row are posted.
-            bool lReturn = Trx_DBLayer.DBConnect.GetTableRecords(Table_HseHeader, SQLString, ref Trx_DBLayer.DBDataset);
+            // current manifest row are posted. They are loaded apart from the grid's detail table.
+            bool lReturn = Trx_DBLayer.DBConnect.GetTableRecords("P" + Table_HseHeader, SQLString, ref Trx_DBLayer.DBDataset);
             if (!lReturn)
                 return lReturn;
 
-            DataRow[] dRow = Trx_DBLayer.DBDataset.Tables[Table_HseHeader].Select();
+            DataRow[] dRow = Trx_DBLayer.DBDataset.Tables["P" + Table_HseHeader].Select();
 
             // SplashScreenManager.Default is used here and in the other posting methods. These run
             // only between ShowForm and CloseForm in ActionButton_Click.
@@ -683,11 +690,11 @@ namespace SolvoRio.uCustomsHse.Posting
             string _SQLTable = RA_TableName.EMS_House.HouseDoc_Trx.Header_Trx;
 
             string hisTable = "T" + _SQLTable;
-            // Unlike the other copy methods, a failed load is not checked here, and the row count
-            // is read directly.
             string SQLString = string.Format(@" Select *  from " + _SQLTable + " Where Job_No = '{0}' and Ocean_DocNo = '{1}' and House_DocNo = '{2}' and HseBL_GUID = '{3}'  ", SqlText(_Key.Job_No), SqlText(_Key.Ocean_DocNo), SqlText(_Key.House_DocNo), SqlText(_Key.Link_GUID));
 
             bool lReturn = Trx_DBLayer.DBConnect.GetTableRecords(hisTable, SQLString, ref Trx_DBLayer.DBDataset);
+            if (!lReturn)
+                return lReturn;
 
             int iCount = Trx_DBLayer.DBDataset.Tables[hisTable].Rows.Count;
             if (iCount <= 0)
