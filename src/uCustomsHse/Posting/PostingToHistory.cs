@@ -7,12 +7,10 @@ using System.Windows.Forms;
 
 using SolvoRio.RA_FieldName;
 using SolvoRio.RA_SQL;
-using SolvoRio.RA_SQLBase;
 using SolvoRio.RA_TableName;
 using SolvoRio.RA_TrxDBClass;
 using SolvoRio.RA_LoadTable;
 using SolvoRio.RA_GridControl;
-using SolvoRio.RA_ArrayClass;
 using DevExpress.XtraSplashScreen;
 
 namespace SolvoRio.uCustomsHse.Posting
