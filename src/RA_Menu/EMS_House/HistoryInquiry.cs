@@ -18,7 +18,7 @@ namespace SolvoRio.RA_Menu.EMS_House
             Form MainFrm = (Form)frmMain;
 
             SplashScreenManager.ShowForm(MainFrm, typeof(WaitForm1), true, true, false);
-            SplashScreenManager.Default.SetWaitFormDescription(("Opening " + " History Inquiry By SCN No "));
+            SplashScreenManager.Default.SetWaitFormDescription("Opening " + " History Inquiry By SCN No ");
 
             bool State = true;
 
@@ -40,7 +40,7 @@ namespace SolvoRio.RA_Menu.EMS_House
             Form MainFrm = (Form)frmMain;
 
             SplashScreenManager.ShowForm(MainFrm, typeof(WaitForm1), true, true, false);
-            SplashScreenManager.Default.SetWaitFormDescription(("Opening " + " History Inquiry By House BL "));
+            SplashScreenManager.Default.SetWaitFormDescription("Opening " + " History Inquiry By House BL ");
 
             bool State = true;
 

@@ -14,7 +14,7 @@ namespace SolvoRio.RA_Menu.EMS_House
             Form MainFrm = (Form)frmMain;
 
             SplashScreenManager.ShowForm(MainFrm, typeof(WaitForm1), true, true, false);
-            SplashScreenManager.Default.SetWaitFormDescription(("Opening "+" PostingTo History "));
+            SplashScreenManager.Default.SetWaitFormDescription("Opening "+" PostingTo History ");
 
             bool State = true;
 

@@ -116,10 +116,7 @@ namespace SolvoRio.uCustomsHse.Posting
             // lTrue stays false.
             lTrue = RA_DBLayer.SQL_Session.Trx_DBLayer(ref TrxDBConnect);
 
-            if (!lTrue)
-            {
-            }
-            else
+            if (lTrue)
             {
                 // A failed table connection returns here, also before InitializeComponent.
                 lTrue = RA_DBLayer.SQL_Session.Table_DBLayer(ref Table_DBConnect);
@@ -136,15 +133,8 @@ namespace SolvoRio.uCustomsHse.Posting
                 // be wired before this call.
                 lTrue = GetSQLConnect_History();
 
-                if (!lTrue)
-                {
-                    lTrue = false;
-                }
-                else
-                {
+                if (lTrue)
                     InitializeComponent();
-                    lTrue = true;
-                }
             }
         }
 
@@ -169,7 +159,6 @@ namespace SolvoRio.uCustomsHse.Posting
         private bool GetSQLConnect_History()
         {
             string _AppID = "uCustomsFF";
-            bool lreturn = false;
 
             MyLink_Info = RA_GetRecord.Integration.SQL_Link.SQL_Path(ref Table_DBLayer, _AppID);
             if (!MyLink_Info.Rec_Exist)
@@ -183,19 +172,14 @@ namespace SolvoRio.uCustomsHse.Posting
             _PathInfo = RA_ConvertTo.SQL_LinkTrx.To_PathInfo(MyLink_Info);
             // History_DBLayer must have its connection and dataset assigned before the history
             // access call fills it.
-            lreturn = RA_SQL.ServerAccess.History_TrxTable(_PathInfo, ref History_DBLayer);
-
-            if (!lreturn)
-                return lreturn;
-
-            return true;
+            return RA_SQL.ServerAccess.History_TrxTable(_PathInfo, ref History_DBLayer);
         }
 
         private void TxtSelection_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 0 is "Select All". The date editors are then cleared and locked, and no date
             // filter is applied.
-            bool lSelect = TxtSelection.SelectedIndex == 0 ? true : false;
+            bool lSelect = TxtSelection.SelectedIndex == 0;
 
             if (!lSelect)
             {
@@ -230,7 +214,7 @@ namespace SolvoRio.uCustomsHse.Posting
 
             // This tests index 1 while the selection handler tests index 0. Both agree only while
             // the group has exactly two items.
-            bool lSelect = TxtSelection.SelectedIndex == 1 ? true : false;
+            bool lSelect = TxtSelection.SelectedIndex == 1;
             if (lSelect)
             {
                 DateTime minDate = RA_UIControl.Editor_Get.Date_Value(TxtFromDate);
@@ -238,10 +222,6 @@ namespace SolvoRio.uCustomsHse.Posting
                 // The bounds compare the ETA date column against dd/MMM/yyyy text, so the month is
                 // written as an English name, in the invariant culture. Both ends are inclusive.
                 _Filter = " and S.ETA_DATE >= '" + minDate.ToString("dd/MMM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "' AND S.ETA_DATE <= '" + maxDate.ToString("dd/MMM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "'";
-            }
-            else
-            {
-                _Filter = "";
             }
 
             string SQLString = " ( SELECT RTrim(rows.SCN_No) as SCN_No, S.Journey_Status, S.Last_Update, rows.*" +
@@ -350,7 +330,7 @@ namespace SolvoRio.uCustomsHse.Posting
         {
             // A negative handle means no data row is focused, for example after a click on the
             // header or the auto-filter row.
-            int _RecordNo = Convert.ToInt32(bandedGridView1.FocusedRowHandle);
+            int _RecordNo = bandedGridView1.FocusedRowHandle;
             if (_RecordNo < 0)
                 return;
             DataRow selectedRow = bandedGridView1.GetFocusedDataRow();
