@@ -277,8 +277,6 @@ namespace SolvoRio.uCustomsHse.Posting
                 bandedGridView1.BestFitColumns();
                 bandedGridView2.BestFitColumns();
 
-                ActionButton.Enabled = true;
-
                 return true;
             }
             catch (Exception err)
